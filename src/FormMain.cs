@@ -96,7 +96,8 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(552, 374);
-            this.Controls.Add(this.chartControl1);
+			this.borderPanel1.Controls.Add(this.chartControl1);
+			this.Controls.Add(this.borderPanel1);
 			this.Name = "FormMain";
 			this.Text = "Essential Chart - Chart Grid Lines Sample";
 			this.Load += new System.EventHandler(this.FormMain_Load);
