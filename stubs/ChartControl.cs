@@ -156,7 +156,8 @@ namespace Syncfusion.Windows.Forms.Chart
 			Brush text = new SolidBrush(ForeColor);
 			g.DrawString(Text, Font, text, Width / 2, 12, centre);
 			Rectangle area = new Rectangle(40, 30, Width - 60 - (Legend.Visible ? 90 : 0), Height - 60);
-			g.FillRectangle(new SolidBrush(ChartArea.BackColor), area);
+			using (Brush back = new SolidBrush(ChartArea.BackColor))
+				g.FillRectangle(back, area);
 			foreach (ChartAxis axis in new[] { PrimaryXAxis, PrimaryYAxis })
 			{
 				Brush line = new SolidBrush(axis.GridLineType.ForeColor);
@@ -178,6 +179,7 @@ namespace Syncfusion.Windows.Forms.Chart
 						g.DrawString(label, Font, text, area.Left - 18, p, centre);
 					}
 				}
+				line.Dispose();
 			}
 			int legendY = area.Top;
 			foreach (ChartSeries series in Series)
@@ -201,7 +203,9 @@ namespace Syncfusion.Windows.Forms.Chart
 					g.DrawString(series.Text, Font, text, area.Right + 25, legendY);
 					legendY += 20;
 				}
+				fill.Dispose();
 			}
+			text.Dispose();
 		}
 	}
 }
