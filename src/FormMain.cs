@@ -167,12 +167,11 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
 				cs.Style.Symbol.Size = new System.Drawing.Size(15, 15);
 				cs.Style.Symbol.Color = System.Drawing.Color.Red;
 				cs.Style.DisplayShadow = false;
+				chartControl1.Series.Add(cs);
 				if (cs == chartControl1.Series[0])
 					cs.Style.Symbol.Shape = ChartSymbolShape.Circle;
 				else
 					cs.Style.Symbol.Shape = ChartSymbolShape.Circle;
-
-				chartControl1.Series.Add(cs);
 			}
 		}
 		protected void InitializeChartAppearance()

@@ -89,12 +89,6 @@ namespace Syncfusion.Windows.Forms.Chart
 
 	public class ChartSeriesCollection : List<ChartSeries>
 	{
-		// A series that is there already is kept once.
-		public new void Add(ChartSeries series)
-		{
-			if (!Contains(series))
-				base.Add(series);
-		}
 	}
 
 	public class ChartColorModel
@@ -109,9 +103,7 @@ namespace Syncfusion.Windows.Forms.Chart
 
 		public ChartSeries NewSeries()
 		{
-			ChartSeries series = new ChartSeries { Name = "Series" + Series.Count };
-			Series.Add(series);
-			return series;
+			return new ChartSeries { Name = "Series" + Series.Count };
 		}
 	}
 
