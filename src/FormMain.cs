@@ -46,7 +46,7 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
 			// 
 			// chartControl1
 			// 
-			this.chartControl1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(237)), ((System.Byte)(240)), ((System.Byte)(247)));
+			this.chartControl1.BackColor = System.Drawing.Color.FromArgb(237, 240, 247);
 			this.chartControl1.ChartArea.BackColor = System.Drawing.Color.Wheat;			
 			this.chartControl1.ChartArea.ChartAreaToolTip = "";
 			this.chartControl1.Depth = 50F;
@@ -73,14 +73,14 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
 			// 
 			// borderPanel1
 			// 
-			this.borderPanel1.Background = new Syncfusion.Drawing.BrushInfo(System.Drawing.Color.FromArgb(((System.Byte)(42)), ((System.Byte)(67)), ((System.Byte)(126))));
+			this.borderPanel1.Background = new Syncfusion.Drawing.BrushInfo(System.Drawing.Color.FromArgb(42, 67, 126));
 			this.borderPanel1.Dimensions.All = 15;
 			this.borderPanel1.Dimensions.Bottom = 15;
 			this.borderPanel1.Dimensions.Left = 15;
 			this.borderPanel1.Dimensions.Right = 15;
 			this.borderPanel1.Dimensions.Top = 15;
 			this.borderPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.borderPanel1.InnerColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(192)), ((System.Byte)(255)));
+			this.borderPanel1.InnerColor = System.Drawing.Color.FromArgb(192, 192, 255);
 			this.borderPanel1.InnerCornerRadius.All = 10;
 			this.borderPanel1.InnerCornerRadius.BottomLeft = 10;
 			this.borderPanel1.InnerCornerRadius.BottomRight = 10;
