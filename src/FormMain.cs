@@ -39,7 +39,6 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
       
 		private void InitializeComponent()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FormMain));
 			this.chartControl1 = new ChartControl();
 			this.borderPanel1 = new Syncfusion.Windows.Forms.BorderPanel();
 			this.SuspendLayout();
@@ -125,9 +124,7 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
 		protected void InitializeChartData()
 		{
 			int NoofSeries = 1;
-			int Multiplier = 5;
 
-			Random m_Rand = new Random();
 			for (int i = 0; i < NoofSeries; i++)
 			{
 				ChartSeries cs = chartControl1.Model.NewSeries();
